@@ -27,15 +27,10 @@ public class CEventManager : MonoBehaviour
         EventDelegate internalDelegate = (evt) => del((T)evt);
         m_DelegateLookup[del] = internalDelegate;
 
+        // The first listener of a type is added to null, which gives the listener itself.
         EventDelegate tempDel;
-        if (m_Delegates.TryGetValue(typeof(T), out tempDel))
-        {
-            m_Delegates[typeof(T)] = tempDel + internalDelegate;
-        }
-        else
-        {
-            m_Delegates[typeof(T)] = internalDelegate;
-        }
+        m_Delegates.TryGetValue(typeof(T), out tempDel);
+        m_Delegates[typeof(T)] = tempDel + internalDelegate;
     }
 
     //============================================================ remove listener 
