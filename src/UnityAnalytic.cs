@@ -199,7 +199,7 @@ public class UnityAnalytic : MonoBehaviour
         eventName = "Average kill count per session";
         eventParams = new Dictionary<string, object>()
         {
-            { "Average Kill Count", GameMode.m_KillCount / GameMode.m_RestartCount },
+            { "Average Kill Count", GameMode.m_RestartCount > 0 ? GameMode.m_KillCount / GameMode.m_RestartCount : 0 },
         };
 
         Analytics.CustomEvent(eventName, eventParams);

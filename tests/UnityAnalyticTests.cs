@@ -37,18 +37,20 @@ public class UnityAnalyticTests : SceneTest
         Assert.Matches(@"^Analytics.CustomEvent: Player Died \{Total Play Time=[0-9.]+, CharacterIndex=0, Speed=5, Ink Mode Activated=False\}$", printed[1]);
     }
 
-    [Fact]
-    public void QuitSendsItsThreeEvents()
+    [Theory]
+    [InlineData(12, 4, 3)]
+    [InlineData(0, 0, 0)]
+    public void QuitSendsItsThreeEvents(int kills, int restarts, int average)
     {
-        GameMode.m_KillCount = 12;
-        GameMode.m_RestartCount = 4;
+        GameMode.m_KillCount = kills;
+        GameMode.m_RestartCount = restarts;
 
         string[] printed = SendAndTakePrinted(new CEventPlayer_PlayerQuiting());
 
         Assert.Equal(3, printed.Length);
         Assert.StartsWith("Analytics.CustomEvent: Quit Game {Play Time=", printed[0]);
-        Assert.Equal("Analytics.CustomEvent: Kill count per session {Kill Count=12, Restart Count=4}", printed[1]);
-        Assert.Equal("Analytics.CustomEvent: Average kill count per session {Average Kill Count=3}", printed[2]);
+        Assert.Equal("Analytics.CustomEvent: Kill count per session {Kill Count=" + kills + ", Restart Count=" + restarts + "}", printed[1]);
+        Assert.Equal("Analytics.CustomEvent: Average kill count per session {Average Kill Count=" + average + "}", printed[2]);
     }
 
     public static TheoryData<CEvent, string> IndexedEvents = new TheoryData<CEvent, string>
