@@ -162,7 +162,10 @@ public class CrossPromotion : MonoBehaviour
     //=========================================================================== CloseScreen 
     public void CloseScreen()
     {
-        CheckIsClosingScreen();
+        if (CheckIsClosingScreen())
+        {
+            return;
+        }
 
         StartCoroutine(DelayCloseScreen());
         m_IsScreenOpen = false;
@@ -184,13 +187,13 @@ public class CrossPromotion : MonoBehaviour
     }
 
     //============================================================================ check is closing screen 
-    void CheckIsClosingScreen()
+    bool CheckIsClosingScreen()
     {
-        // The return leaves only this method, so CloseScreen still goes on even when a close is
-        // already running.
+        // Tells CloseScreen that a close is already running, so a second tap starts no other.
         if (m_IsCloseScreen)
         {
-            return;
+            return true;
         }
+        return false;
     }
 }
